@@ -30,7 +30,7 @@ namespace WpfApplication1
             get { return start; }
             set { start = value;
             // Must match the property name exactly, or the bound slider never refreshes.
-            OnPc("Start");
+            OnPropertyChanged("Start");
             }
         }
 
@@ -40,13 +40,13 @@ namespace WpfApplication1
         {
             get { return end; }
             set { end = value; 
-            OnPc("End");
+            OnPropertyChanged("End");
             
                 }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
-        private void OnPc(string propName)
+        private void OnPropertyChanged(string propName)
         {
             // Null until a binding subscribes, which happens only once this object is the
             // DataContext.
